@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Peldelia.Dialogplus
 {
@@ -12,5 +13,37 @@ namespace Com.Peldelia.Dialogplus
 		[Register ("onCancel", "(Lcom/peldelia/dialogplus/DialogPlus;)V", "GetOnCancel_Lcom_peldelia_dialogplus_DialogPlus_Handler:Com.Peldelia.Dialogplus.IOnCancelListenerInvoker, Binding_Dialogplus")]
 		void OnCancel (global::Com.Peldelia.Dialogplus.DialogPlus p0);
 		
+	}
+
+	[global::Android.Runtime.Register ("com/peldelia/dialogplus/OnCancelListener", DoNotGenerateAcw=true)]
+	internal partial class IOnCancelListenerInvoker : global::Java.Lang.Object, IOnCancelListener {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/peldelia/dialogplus/OnCancelListener", typeof (IOnCancelListenerInvoker));
+
+		public IOnCancelListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate cb_onCancel_Lcom_peldelia_dialogplus_DialogPlus_;
+		static Delegate GetOnCancel_Lcom_peldelia_dialogplus_DialogPlus_Handler ()
+		{
+			if (cb_onCancel_Lcom_peldelia_dialogplus_DialogPlus_ == null)
+				cb_onCancel_Lcom_peldelia_dialogplus_DialogPlus_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnCancel_Lcom_peldelia_dialogplus_DialogPlus_);
+			return cb_onCancel_Lcom_peldelia_dialogplus_DialogPlus_;
+		}
+
+		static void n_OnCancel_Lcom_peldelia_dialogplus_DialogPlus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Peldelia.Dialogplus.IOnCancelListener __this = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.IOnCancelListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Peldelia.Dialogplus.DialogPlus p0 = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlus> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnCancel (p0);
+		}
+
+		public unsafe void OnCancel (global::Com.Peldelia.Dialogplus.DialogPlus p0)
+		{
+			const string __id = "onCancel.(Lcom/peldelia/dialogplus/DialogPlus;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
 	}
 }

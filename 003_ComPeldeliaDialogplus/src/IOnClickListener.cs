@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Peldelia.Dialogplus
 {
@@ -12,5 +13,39 @@ namespace Com.Peldelia.Dialogplus
 		[Register ("onClick", "(Lcom/peldelia/dialogplus/DialogPlus;Landroid/view/View;)V", "GetOnClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_Handler:Com.Peldelia.Dialogplus.IOnClickListenerInvoker, Binding_Dialogplus")]
 		void OnClick (global::Com.Peldelia.Dialogplus.DialogPlus p0, global::Android.Views.View p1);
 		
+	}
+
+	[global::Android.Runtime.Register ("com/peldelia/dialogplus/OnClickListener", DoNotGenerateAcw=true)]
+	internal partial class IOnClickListenerInvoker : global::Java.Lang.Object, IOnClickListener {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/peldelia/dialogplus/OnClickListener", typeof (IOnClickListenerInvoker));
+
+		public IOnClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static Delegate cb_onClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_;
+		static Delegate GetOnClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_Handler ()
+		{
+			if (cb_onClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_ == null)
+				cb_onClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_OnClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_);
+			return cb_onClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_;
+		}
+
+		static void n_OnClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Peldelia.Dialogplus.IOnClickListener __this = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.IOnClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Peldelia.Dialogplus.DialogPlus p0 = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlus> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View p1 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnClick (p0, p1);
+		}
+
+		public unsafe void OnClick (global::Com.Peldelia.Dialogplus.DialogPlus p0, global::Android.Views.View p1)
+		{
+			const string __id = "onClick.(Lcom/peldelia/dialogplus/DialogPlus;Landroid/view/View;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+		}
 	}
 }

@@ -1,0 +1,107 @@
+// The app: an activity that shows a dialog of three fruits and a circular menu of three actions,
+// on the stand-in host (stubs/Mono.Android).
+using System;
+using Android.App;
+using Android.Graphics;
+using Android.Views;
+using Android.Widget;
+using Com.Galsalia.Circularfloatingactionmenu.Library;
+using Com.Galsalia.Circularfloatingactionmenu.Library.Animation;
+using Com.Peldelia.Dialogplus;
+
+var activity = new Activity ();
+
+var fruits = new FruitAdapter ("Apple", "Banana", "Cherry");
+var header = new View (activity) { Id = 100 };
+var listener = new DialogListener ();
+var builder = DialogPlus.NewDialog (activity)
+	.SetAdapter (fruits)
+	.SetHeader (header)
+	.SetExpanded (true, 480)
+	.SetGravity (80)
+	.SetOnItemClickListener (listener)
+	.SetOnClickListener (listener)
+	.SetOnBackPressListener (listener)
+	.SetOnCancelListener (listener)
+	.SetOnDismissListener (listener);
+Console.WriteLine ($"Dialog: {builder.Adapter.Count} items, expanded {builder.IsExpanded}, content height {builder.ContentParams.Height}, gravity {builder.ContentParams.Gravity}, cancelable {builder.IsCancelable}");
+var dialog = builder.Create ();
+dialog.Show ();
+Console.WriteLine ($"Showing: {dialog.IsShowing}");
+fruits.Rows [1].PerformClick ();
+header.PerformClick ();
+activity.OnBackPressed ();
+Console.WriteLine ($"Showing: {dialog.IsShowing}");
+
+var button = new View (activity);
+button.Layout (600, 1000, 680, 1080);
+var menuBuilder = new FloatingActionMenu.Builder (activity);
+for (int id = 1; id <= 3; id++) {
+	var action = new View (activity) { Id = id };
+	action.Layout (0, 0, 48, 48);
+	menuBuilder.AddSubActionView (action);
+}
+var menu = menuBuilder.SetAnimationHandler (new FadeIn ()).AttachTo (button).Build ();
+button.PerformClick ();
+Console.WriteLine ($"Menu open: {menu.IsOpen}");
+button.PerformClick ();
+Console.WriteLine ($"Menu open: {menu.IsOpen}");
+
+class Fruit : Java.Lang.Object
+{
+	public Fruit (string name) => Name = name;
+	public string Name { get; }
+}
+
+class FruitAdapter : BaseAdapter
+{
+	readonly Fruit [] fruits;
+
+	public FruitAdapter (params string [] names) => fruits = Array.ConvertAll (names, name => new Fruit (name));
+
+	public View [] Rows { get; } = new View [3];
+	public override int Count => fruits.Length;
+	public override Java.Lang.Object GetItem (int position) => fruits [position];
+	public override long GetItemId (int position) => position;
+	public override View GetView (int position, View convertView, ViewGroup parent) => Rows [position] = new View (parent.Context) { Id = position };
+}
+
+class DialogListener : Java.Lang.Object, IOnItemClickListener, IOnClickListener, IOnBackPressListener, IOnCancelListener, IOnDismissListener
+{
+	public void OnItemClick (DialogPlus p0, Java.Lang.Object p1, View p2, int p3) => Console.WriteLine ($"  onItemClick: {((Fruit) p1).Name}, row view {p2.Id}, position {p3}");
+	public void OnClick (DialogPlus p0, View p1) => Console.WriteLine ($"  onClick: view {p1.Id}");
+	public void OnBackPressed (DialogPlus p0) => Console.WriteLine ("  onBackPressed");
+	public void OnCancel (DialogPlus p0) => Console.WriteLine ("  onCancel");
+	public void OnDismiss (DialogPlus p0) => Console.WriteLine ($"  onDismiss: showing {p0.IsShowing}");
+}
+
+class FadeIn : MenuAnimationHandler
+{
+	bool animating;
+
+	public override bool IsAnimating => animating;
+
+	protected override void SetAnimating (bool p0)
+	{
+		animating = p0;
+		Console.WriteLine ($"  setAnimating: {p0}");
+	}
+
+	public override void AnimateMenuOpening (Point p0)
+	{
+		Console.WriteLine ($"  animateMenuOpening: centre ({p0.X}, {p0.Y}), {Menu.SubActionItems.Count} items");
+		base.AnimateMenuOpening (p0);
+	}
+
+	public override void AnimateMenuClosing (Point p0)
+	{
+		Console.WriteLine ($"  animateMenuClosing: centre ({p0.X}, {p0.Y})");
+		base.AnimateMenuClosing (p0);
+	}
+
+	protected override void RestoreSubActionViewAfterAnimation (FloatingActionMenu.Item p0, ActionType p1)
+	{
+		base.RestoreSubActionViewAfterAnimation (p0, p1);
+		Console.WriteLine ($"  restoreSubActionViewAfterAnimation: view {p0.View.Id} at ({p0.X}, {p0.Y}), {p1}, in window {p0.View.Parent != null}");
+	}
+}

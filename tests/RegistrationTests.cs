@@ -1,0 +1,28 @@
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Java.Interop;
+using Xunit;
+
+public class RegistrationTests
+{
+	[Fact]
+	public void StartUpRunsEachPartsTypeRegistrations ()
+	{
+		new Activity ();
+
+		Assert.Equal (new [] { "001_Com", "002_JavaInterop" }, JavaVM.Parts.Select (part => part.GetName ().Name));
+	}
+
+	[Fact]
+	public void EachPartsLookupFindsMappedJavaTypesAndNullForOthers ()
+	{
+		var mappings = new [] { "com/example/A:System.String", "com/example/B:System.Int32" };
+		foreach (var part in JavaVM.Parts) {
+			var lookup = part.GetType ("Java.Interop.__TypeRegistrations").GetMethod ("Lookup", BindingFlags.Static | BindingFlags.NonPublic);
+
+			Assert.Equal (typeof (int), lookup.Invoke (null, new object [] { mappings, "com/example/B" }));
+			Assert.Null (lookup.Invoke (null, new object [] { mappings, "com/example/C" }));
+		}
+	}
+}
