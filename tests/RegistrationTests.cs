@@ -11,18 +11,13 @@ public class RegistrationTests
 	{
 		new Activity ();
 
-		Assert.Equal (new [] { "001_Com", "002_JavaInterop" }, JavaVM.Parts.Select (part => part.GetName ().Name));
-	}
-
-	[Fact]
-	public void EachPartsLookupFindsMappedJavaTypesAndNullForOthers ()
-	{
+		var parts = TypeManager.Registrants;
+		Assert.Equal (new [] { "001_Com", "002_JavaInterop" }, parts.Select (part => part.GetName ().Name));
 		var mappings = new [] { "com/example/A:System.String", "com/example/B:System.Int32" };
-		foreach (var part in JavaVM.Parts) {
+		Assert.All (parts, part => {
 			var lookup = part.GetType ("Java.Interop.__TypeRegistrations").GetMethod ("Lookup", BindingFlags.Static | BindingFlags.NonPublic);
-
 			Assert.Equal (typeof (int), lookup.Invoke (null, new object [] { mappings, "com/example/B" }));
 			Assert.Null (lookup.Invoke (null, new object [] { mappings, "com/example/C" }));
-		}
+		});
 	}
 }

@@ -3,6 +3,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Java.Interop
 {
@@ -98,17 +100,29 @@ namespace Java.Interop
 	public static class TypeManager
 	{
 		static readonly Dictionary<string, List<Converter<string, Type>>> packageLookup = new Dictionary<string, List<Converter<string, Type>>> ();
+		static readonly List<Assembly> registrants = new List<Assembly> ();
 
+		// The parts that have registered their packages, in order.
+		public static IReadOnlyList<Assembly> Registrants {
+			get {
+				lock (packageLookup)
+					return registrants.ToArray ();
+			}
+		}
+
+		[MethodImpl (MethodImplOptions.NoInlining)]
 		public static void RegisterPackages (string [] packages, Converter<string, Type> [] lookups)
 		{
 			if (packages.Length != lookups.Length)
 				throw new ArgumentException ("`packages` and `lookups` must have the same number of elements.");
-			lock (packageLookup)
+			lock (packageLookup) {
+				registrants.Add (Assembly.GetCallingAssembly ());
 				for (int i = 0; i < packages.Length; i++) {
 					if (!packageLookup.TryGetValue (packages [i], out var list))
 						packageLookup.Add (packages [i], list = new List<Converter<string, Type>> ());
 					list.Add (lookups [i]);
 				}
+			}
 		}
 
 		// "javaType:ManagedType" entries; the managed type name for javaType, or null.

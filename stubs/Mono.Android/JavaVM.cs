@@ -12,7 +12,7 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
-	public static class JavaVM
+	internal static class JavaVM
 	{
 		static readonly object gate = new object ();
 		static readonly List<object> objects = new List<object> { null };
@@ -23,7 +23,6 @@ namespace Java.Interop
 		// At start, as Android's runtime does, each part in the program's folder registers its types.
 		static JavaVM ()
 		{
-			var parts = new List<Assembly> ();
 			foreach (var file in Directory.GetFiles (AppContext.BaseDirectory, "*.dll").OrderBy (f => f, StringComparer.Ordinal)) {
 				Assembly assembly;
 				try {
@@ -31,17 +30,9 @@ namespace Java.Interop
 				} catch (BadImageFormatException) {
 					continue;
 				}
-				var registrations = assembly.GetType ("Java.Interop.__TypeRegistrations");
-				if (registrations == null)
-					continue;
-				registrations.GetMethod ("RegisterPackages").Invoke (null, null);
-				parts.Add (assembly);
+				assembly.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages").Invoke (null, null);
 			}
-			Parts = parts;
 		}
-
-		// The parts whose type registrations ran at start.
-		public static IReadOnlyList<Assembly> Parts { get; }
 
 		internal static IntPtr HandleOf (object javaObject)
 		{
