@@ -1,4 +1,4 @@
-// The app: an activity that shows a dialog of three fruits and a circular menu of three actions,
+// The app: an activity that shows a dialog of three fruits, with a header and a footer, and a circular menu of three actions,
 // on the stand-in host (stubs/Mono.Android).
 using System;
 using Android.App;
@@ -13,10 +13,12 @@ var activity = new Activity ();
 
 var fruits = new FruitAdapter ("Apple", "Banana", "Cherry");
 var header = new View (activity) { Id = 100 };
+var footer = new View (activity) { Id = 200 };
 var listener = new DialogListener ();
 var builder = DialogPlus.NewDialog (activity)
 	.SetAdapter (fruits)
 	.SetHeader (header)
+	.SetFooter (footer)
 	.SetExpanded (true, 480)
 	.SetGravity (80)
 	.SetOnItemClickListener (listener)
@@ -30,6 +32,7 @@ dialog.Show ();
 Console.WriteLine ($"Showing: {dialog.IsShowing}");
 fruits.Rows [1].PerformClick ();
 header.PerformClick ();
+footer.PerformClick ();
 activity.OnBackPressed ();
 Console.WriteLine ($"Showing: {dialog.IsShowing}");
 

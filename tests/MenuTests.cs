@@ -43,6 +43,12 @@ public class SlideIn : MenuAnimationHandler
 		base.AnimateMenuOpening (p0);
 	}
 
+	public override void AnimateMenuClosing (Point p0)
+	{
+		Calls.Add ("animateMenuClosing");
+		base.AnimateMenuClosing (p0);
+	}
+
 	protected override void RestoreSubActionViewAfterAnimation (FloatingActionMenu.Item p0, ActionType p1)
 	{
 		Calls.Add ($"restore {p0.View.Id} {p1}");
@@ -102,6 +108,7 @@ public class MenuTests
 
 		Assert.False (menu.IsOpen);
 		Assert.Equal (0, decor.ChildCount);
+		Assert.Equal (new [] { "isAnimating", "animateMenuClosing", "setAnimating True", "restore 1 CLOSING", "restore 2 CLOSING", "restore 3 CLOSING", "setAnimating False" }, handler.Calls.Skip (8));
 
 		handler.Busy = true;
 		menu.Open (true);
