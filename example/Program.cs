@@ -60,9 +60,13 @@ class FruitAdapter : BaseAdapter
 {
 	readonly Fruit [] fruits;
 
-	public FruitAdapter (params string [] names) => fruits = Array.ConvertAll (names, name => new Fruit (name));
+	public FruitAdapter (params string [] names)
+	{
+		fruits = Array.ConvertAll (names, name => new Fruit (name));
+		Rows = new View [fruits.Length];
+	}
 
-	public View [] Rows { get; } = new View [3];
+	public View [] Rows { get; }
 	public override int Count => fruits.Length;
 	public override Java.Lang.Object GetItem (int position) => fruits [position];
 	public override long GetItemId (int position) => position;
