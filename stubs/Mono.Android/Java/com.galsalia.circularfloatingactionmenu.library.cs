@@ -48,9 +48,9 @@ namespace com.galsalia.circularfloatingactionmenu.library
 		public void open (bool animated)
 		{
 			var center = Center ();
+			double step = subActionItems.Count > 1 ? (EndAngle - StartAngle) / (subActionItems.Count - 1.0) : 0;
 			for (int i = 0; i < subActionItems.Count; i++) {
 				var item = subActionItems [i];
-				double step = subActionItems.Count > 1 ? (EndAngle - StartAngle) / (subActionItems.Count - 1.0) : 0;
 				double angle = (StartAngle + i * step) * Math.PI / 180;
 				item.x = center.X + (int) Math.Round (Radius * Math.Cos (angle)) - item.view.Width / 2;
 				item.y = center.Y + (int) Math.Round (Radius * Math.Sin (angle)) - item.view.Height / 2;

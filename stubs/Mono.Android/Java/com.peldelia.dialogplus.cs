@@ -119,14 +119,15 @@ namespace com.peldelia.dialogplus
 				return;
 			var activity = (Activity) builder.getContext ();
 			content = new FrameLayout (activity);
-			Add (builder.getHeaderView (), view => Notify (builder.getOnClickListener (), "onClick", ClickSignature, this, view));
+			Action<View> onClick = view => Notify (builder.getOnClickListener (), "onClick", ClickSignature, this, view);
+			Add (builder.getHeaderView (), onClick);
 			var adapter = builder.getAdapter ();
 			for (int i = 0; adapter != null && i < adapter.Count; i++) {
 				int position = i;
 				Add (adapter.GetView (i, null, content), view =>
 					Notify (builder.getOnItemClickListener (), "onItemClick", ItemClickSignature, this, adapter.GetItem (position), view, position));
 			}
-			Add (builder.getFooterView (), view => Notify (builder.getOnClickListener (), "onClick", ClickSignature, this, view));
+			Add (builder.getFooterView (), onClick);
 			((ViewGroup) activity.Window.DecorView).AddView (content);
 			activity.backKeyListeners.Add (backKeyListener);
 		}
