@@ -12,7 +12,7 @@ public class RegistrationTests
 		new Activity ();
 
 		var parts = TypeManager.Registrants;
-		Assert.Equal (new [] { "001_Com", "002_JavaInterop" }, parts.Select (part => part.GetName ().Name));
+		Assert.Equal (new [] { "Com", "JavaInterop" }, parts.Select (part => part.GetName ().Name));
 		var mappings = new [] { "com/example/A:System.String", "com/example/B:System.Int32" };
 		Assert.All (parts, part => {
 			var lookup = part.GetType ("Java.Interop.__TypeRegistrations").GetMethod ("Lookup", BindingFlags.Static | BindingFlags.NonPublic);
