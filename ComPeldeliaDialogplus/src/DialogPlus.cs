@@ -19,8 +19,7 @@ namespace Com.Peldelia.Dialogplus
 			get {
 				const string __id = "isShowing.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -30,7 +29,7 @@ namespace Com.Peldelia.Dialogplus
 			const string __id = "newDialog.(Landroid/content/Context;)Lcom/peldelia/dialogplus/DialogPlusBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlusBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -106,8 +106,7 @@ namespace Com.Peldelia.Dialogplus
 
 			// The result is a primitive int, so there is no reference to release and no ownership
 			// flag to pass.
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-	return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -148,8 +147,7 @@ namespace Com.Peldelia.Dialogplus
 			get {
 	const string __id = "getDefaultContentHeight.()I";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-	return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -201,8 +199,7 @@ namespace Com.Peldelia.Dialogplus
 	const string __id = "isCancelable.()Z";
 
 			// The jboolean result maps directly to bool, and no handle is involved.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-	return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -211,8 +208,7 @@ namespace Com.Peldelia.Dialogplus
 			get {
 	const string __id = "isExpanded.()Z";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-	return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -291,8 +287,7 @@ namespace Com.Peldelia.Dialogplus
 			get {
 	const string __id = "getOverlayBackgroundResource.()I";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-	return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -317,9 +312,7 @@ namespace Com.Peldelia.Dialogplus
 				// call.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null adapter is sent as a zero handle, which Java receives as null.
-				// BaseAdapter already derives from Java.Lang.Object, so this cast only exposes
-				// Handle and cannot fail.
-				__args [0] = new JniArgumentValue ((adapter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) adapter).Handle);
+				__args [0] = new JniArgumentValue ((adapter == null) ? IntPtr.Zero : adapter.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The Java setter returns a builder, which is wrapped here so calls can be
 				// chained. Its local reference is handed to the wrapper, which releases it.
@@ -452,7 +445,7 @@ namespace Com.Peldelia.Dialogplus
 			const string __id = "setFooter.(Landroid/view/View;)Lcom/peldelia/dialogplus/DialogPlusBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+				__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : view.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlusBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
@@ -494,7 +487,7 @@ namespace Com.Peldelia.Dialogplus
 			const string __id = "setHeader.(Landroid/view/View;)Lcom/peldelia/dialogplus/DialogPlusBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : ((global::Java.Lang.Object) view).Handle);
+				__args [0] = new JniArgumentValue ((view == null) ? IntPtr.Zero : view.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlusBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {

@@ -43,8 +43,8 @@ namespace Com.Peldelia.Dialogplus
 		{
 			const string __id = "onClick.(Lcom/peldelia/dialogplus/DialogPlus;Landroid/view/View;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 	}

@@ -42,7 +42,7 @@ namespace Com.Peldelia.Dialogplus
 		{
 			const string __id = "onDismiss.(Lcom/peldelia/dialogplus/DialogPlus;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 	}

@@ -44,9 +44,9 @@ namespace Com.Peldelia.Dialogplus
 		{
 			const string __id = "onItemClick.(Lcom/peldelia/dialogplus/DialogPlus;Ljava/lang/Object;Landroid/view/View;I)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
+			__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : p2.Handle);
 			__args [3] = new JniArgumentValue (p3);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}

@@ -86,30 +86,27 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 			if (Handle != IntPtr.Zero)
 				return;
 
-			try {
-				// A managed subclass needs a Java peer of its own generated type so that Java
-				// calls to the registered methods reach the C# overrides. The instance is
-				// therefore created from GetType() rather than from this class's constructor ID.
-				if (GetType () != typeof (MenuAnimationHandler)) {
-					SetHandle (
-							JNIEnv.StartCreateInstance (GetType (), "()V"),
-							JniHandleOwnership.TransferLocalRef);
-					// FinishCreateInstance runs the Java constructor on the object allocated by
-					// StartCreateInstance. Both steps must use the same signature, "()V".
-					JNIEnv.FinishCreateInstance (Handle, "()V");
-					return;
-				}
-
-				if (id_ctor == IntPtr.Zero)
-					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				// Plain instances of this class are built from the cached no-argument constructor
-				// ID. This path is reached only when GetType() is exactly MenuAnimationHandler.
+			// A managed subclass needs a Java peer of its own generated type so that Java
+			// calls to the registered methods reach the C# overrides. The instance is
+			// therefore created from GetType() rather than from this class's constructor ID.
+			if (GetType () != typeof (MenuAnimationHandler)) {
 				SetHandle (
-						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JNIEnv.StartCreateInstance (GetType (), "()V"),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
-			} finally {
+				// FinishCreateInstance runs the Java constructor on the object allocated by
+				// StartCreateInstance. Both steps must use the same signature, "()V".
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
 			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			// Plain instances of this class are built from the cached no-argument constructor
+			// ID. This path is reached only when GetType() is exactly MenuAnimationHandler.
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		}
 
 		static Delegate cb_isAnimating;
@@ -362,8 +359,7 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 				try {
 					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (native_p0);
-					global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType __ret = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
-					return __ret;
+					return global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The string reference is released even if valueOf throws, for example for a
 					// name that matches no constant.
