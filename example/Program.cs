@@ -75,11 +75,11 @@ class FruitAdapter : BaseAdapter
 
 class DialogListener : Java.Lang.Object, IOnItemClickListener, IOnClickListener, IOnBackPressListener, IOnCancelListener, IOnDismissListener
 {
-	public void OnItemClick (DialogPlus p0, Java.Lang.Object p1, View p2, int p3) => Console.WriteLine ($"  onItemClick: {((Fruit) p1).Name}, row view {p2.Id}, position {p3}");
-	public void OnClick (DialogPlus p0, View p1) => Console.WriteLine ($"  onClick: view {p1.Id}");
-	public void OnBackPressed (DialogPlus p0) => Console.WriteLine ("  onBackPressed");
-	public void OnCancel (DialogPlus p0) => Console.WriteLine ("  onCancel");
-	public void OnDismiss (DialogPlus p0) => Console.WriteLine ($"  onDismiss: showing {p0.IsShowing}");
+	public void OnItemClick (DialogPlus dialog, Java.Lang.Object item, View view, int position) => Console.WriteLine ($"  onItemClick: {((Fruit) item).Name}, row view {view.Id}, position {position}");
+	public void OnClick (DialogPlus dialog, View view) => Console.WriteLine ($"  onClick: view {view.Id}");
+	public void OnBackPressed (DialogPlus dialog) => Console.WriteLine ("  onBackPressed");
+	public void OnCancel (DialogPlus dialog) => Console.WriteLine ("  onCancel");
+	public void OnDismiss (DialogPlus dialog) => Console.WriteLine ($"  onDismiss: showing {dialog.IsShowing}");
 }
 
 class FadeIn : MenuAnimationHandler
@@ -88,27 +88,27 @@ class FadeIn : MenuAnimationHandler
 
 	public override bool IsAnimating => animating;
 
-	protected override void SetAnimating (bool p0)
+	protected override void SetAnimating (bool animating)
 	{
-		animating = p0;
-		Console.WriteLine ($"  setAnimating: {p0}");
+		this.animating = animating;
+		Console.WriteLine ($"  setAnimating: {animating}");
 	}
 
-	public override void AnimateMenuOpening (Point p0)
+	public override void AnimateMenuOpening (Point center)
 	{
-		Console.WriteLine ($"  animateMenuOpening: centre ({p0.X}, {p0.Y}), {Menu.SubActionItems.Count} items");
-		base.AnimateMenuOpening (p0);
+		Console.WriteLine ($"  animateMenuOpening: centre ({center.X}, {center.Y}), {Menu.SubActionItems.Count} items");
+		base.AnimateMenuOpening (center);
 	}
 
-	public override void AnimateMenuClosing (Point p0)
+	public override void AnimateMenuClosing (Point center)
 	{
-		Console.WriteLine ($"  animateMenuClosing: centre ({p0.X}, {p0.Y})");
-		base.AnimateMenuClosing (p0);
+		Console.WriteLine ($"  animateMenuClosing: centre ({center.X}, {center.Y})");
+		base.AnimateMenuClosing (center);
 	}
 
-	protected override void RestoreSubActionViewAfterAnimation (FloatingActionMenu.Item p0, ActionType p1)
+	protected override void RestoreSubActionViewAfterAnimation (FloatingActionMenu.Item subActionItem, ActionType actionType)
 	{
-		base.RestoreSubActionViewAfterAnimation (p0, p1);
-		Console.WriteLine ($"  restoreSubActionViewAfterAnimation: view {p0.View.Id} at ({p0.X}, {p0.Y}), {p1}, in window {p0.View.Parent != null}");
+		base.RestoreSubActionViewAfterAnimation (subActionItem, actionType);
+		Console.WriteLine ($"  restoreSubActionViewAfterAnimation: view {subActionItem.View.Id} at ({subActionItem.X}, {subActionItem.Y}), {actionType}, in window {subActionItem.View.Parent != null}");
 	}
 }

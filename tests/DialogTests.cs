@@ -30,11 +30,11 @@ public class DialogTests
 	{
 		public readonly List<object []> Events = new List<object []> ();
 
-		public void OnItemClick (DialogPlus p0, Java.Lang.Object p1, View p2, int p3) => Events.Add (new object [] { "item", p0, p1, p2, p3 });
-		public void OnClick (DialogPlus p0, View p1) => Events.Add (new object [] { "click", p0, p1 });
-		public void OnBackPressed (DialogPlus p0) => Events.Add (new object [] { "back", p0 });
-		public void OnCancel (DialogPlus p0) => Events.Add (new object [] { "cancel", p0 });
-		public void OnDismiss (DialogPlus p0) => Events.Add (new object [] { "dismiss", p0 });
+		public void OnItemClick (DialogPlus dialog, Java.Lang.Object item, View view, int position) => Events.Add (new object [] { "item", dialog, item, view, position });
+		public void OnClick (DialogPlus dialog, View view) => Events.Add (new object [] { "click", dialog, view });
+		public void OnBackPressed (DialogPlus dialog) => Events.Add (new object [] { "back", dialog });
+		public void OnCancel (DialogPlus dialog) => Events.Add (new object [] { "cancel", dialog });
+		public void OnDismiss (DialogPlus dialog) => Events.Add (new object [] { "dismiss", dialog });
 	}
 
 	class Holder : Java.Lang.Object, IHolder

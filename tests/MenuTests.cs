@@ -23,36 +23,36 @@ public class SlideIn : MenuAnimationHandler
 		}
 	}
 
-	protected override void SetAnimating (bool p0)
+	protected override void SetAnimating (bool animating)
 	{
-		Calls.Add ("setAnimating " + p0);
-		Busy = p0;
+		Calls.Add ("setAnimating " + animating);
+		Busy = animating;
 	}
 
-	public override void SetMenu (FloatingActionMenu p0)
+	public override void SetMenu (FloatingActionMenu menu)
 	{
 		Calls.Add ("setMenu");
-		MenuSet = p0;
-		base.SetMenu (p0);
+		MenuSet = menu;
+		base.SetMenu (menu);
 	}
 
-	public override void AnimateMenuOpening (Point p0)
+	public override void AnimateMenuOpening (Point center)
 	{
 		Calls.Add ("animateMenuOpening");
-		Center = p0;
-		base.AnimateMenuOpening (p0);
+		Center = center;
+		base.AnimateMenuOpening (center);
 	}
 
-	public override void AnimateMenuClosing (Point p0)
+	public override void AnimateMenuClosing (Point center)
 	{
 		Calls.Add ("animateMenuClosing");
-		base.AnimateMenuClosing (p0);
+		base.AnimateMenuClosing (center);
 	}
 
-	protected override void RestoreSubActionViewAfterAnimation (FloatingActionMenu.Item p0, ActionType p1)
+	protected override void RestoreSubActionViewAfterAnimation (FloatingActionMenu.Item subActionItem, ActionType actionType)
 	{
-		Calls.Add ($"restore {p0.View.Id} {p1}");
-		base.RestoreSubActionViewAfterAnimation (p0, p1);
+		Calls.Add ($"restore {subActionItem.View.Id} {actionType}");
+		base.RestoreSubActionViewAfterAnimation (subActionItem, actionType);
 	}
 
 	public class ActionTypeTests

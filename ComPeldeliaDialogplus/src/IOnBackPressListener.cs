@@ -11,7 +11,7 @@ namespace Com.Peldelia.Dialogplus
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.peldelia.dialogplus']/interface[@name='OnBackPressListener']/method[@name='onBackPressed' and count(parameter)=1 and parameter[1][@type='com.peldelia.dialogplus.DialogPlus']]"
 		[Register ("onBackPressed", "(Lcom/peldelia/dialogplus/DialogPlus;)V", "GetOnBackPressed_Lcom_peldelia_dialogplus_DialogPlus_Handler:Com.Peldelia.Dialogplus.IOnBackPressListenerInvoker, Binding_Dialogplus")]
-		void OnBackPressed (global::Com.Peldelia.Dialogplus.DialogPlus p0);
+		void OnBackPressed (global::Com.Peldelia.Dialogplus.DialogPlus dialog);
 		
 	}
 
@@ -31,18 +31,18 @@ namespace Com.Peldelia.Dialogplus
 			return cb_onBackPressed_Lcom_peldelia_dialogplus_DialogPlus_;
 		}
 
-		static void n_OnBackPressed_Lcom_peldelia_dialogplus_DialogPlus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_OnBackPressed_Lcom_peldelia_dialogplus_DialogPlus_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dialog)
 		{
 			global::Com.Peldelia.Dialogplus.IOnBackPressListener __this = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.IOnBackPressListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Peldelia.Dialogplus.DialogPlus p0 = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlus> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.OnBackPressed (p0);
+			global::Com.Peldelia.Dialogplus.DialogPlus dialog = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlus> (native_dialog, JniHandleOwnership.DoNotTransfer);
+			__this.OnBackPressed (dialog);
 		}
 
-		public unsafe void OnBackPressed (global::Com.Peldelia.Dialogplus.DialogPlus p0)
+		public unsafe void OnBackPressed (global::Com.Peldelia.Dialogplus.DialogPlus dialog)
 		{
 			const string __id = "onBackPressed.(Lcom/peldelia/dialogplus/DialogPlus;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
+			__args [0] = new JniArgumentValue ((dialog == null) ? IntPtr.Zero : dialog.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 	}

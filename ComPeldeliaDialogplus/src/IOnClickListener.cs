@@ -11,7 +11,7 @@ namespace Com.Peldelia.Dialogplus
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.peldelia.dialogplus']/interface[@name='OnClickListener']/method[@name='onClick' and count(parameter)=2 and parameter[1][@type='com.peldelia.dialogplus.DialogPlus'] and parameter[2][@type='android.view.View']]"
 		[Register ("onClick", "(Lcom/peldelia/dialogplus/DialogPlus;Landroid/view/View;)V", "GetOnClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_Handler:Com.Peldelia.Dialogplus.IOnClickListenerInvoker, Binding_Dialogplus")]
-		void OnClick (global::Com.Peldelia.Dialogplus.DialogPlus p0, global::Android.Views.View p1);
+		void OnClick (global::Com.Peldelia.Dialogplus.DialogPlus dialog, global::Android.Views.View view);
 		
 	}
 
@@ -31,20 +31,20 @@ namespace Com.Peldelia.Dialogplus
 			return cb_onClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_;
 		}
 
-		static void n_OnClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_OnClick_Lcom_peldelia_dialogplus_DialogPlus_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dialog, IntPtr native_view)
 		{
 			global::Com.Peldelia.Dialogplus.IOnClickListener __this = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.IOnClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Peldelia.Dialogplus.DialogPlus p0 = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlus> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.Views.View p1 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.OnClick (p0, p1);
+			global::Com.Peldelia.Dialogplus.DialogPlus dialog = global::Java.Lang.Object.GetObject<global::Com.Peldelia.Dialogplus.DialogPlus> (native_dialog, JniHandleOwnership.DoNotTransfer);
+			global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
+			__this.OnClick (dialog, view);
 		}
 
-		public unsafe void OnClick (global::Com.Peldelia.Dialogplus.DialogPlus p0, global::Android.Views.View p1)
+		public unsafe void OnClick (global::Com.Peldelia.Dialogplus.DialogPlus dialog, global::Android.Views.View view)
 		{
 			const string __id = "onClick.(Lcom/peldelia/dialogplus/DialogPlus;Landroid/view/View;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : p1.Handle);
+			__args [0] = new JniArgumentValue ((dialog == null) ? IntPtr.Zero : dialog.Handle);
+			__args [1] = new JniArgumentValue ((view == null) ? IntPtr.Zero : view.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		}
 	}

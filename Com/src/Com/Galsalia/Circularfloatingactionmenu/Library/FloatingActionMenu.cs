@@ -24,13 +24,13 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library
 			static IntPtr id_ctor_Landroid_app_Activity_;
 			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library']/class[@name='FloatingActionMenu.Builder']/constructor[@name='FloatingActionMenu.Builder' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
 			[Register (".ctor", "(Landroid/app/Activity;)V", "")]
-			public unsafe Builder (global::Android.App.Activity p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Builder (global::Android.App.Activity activity) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				if (Handle != IntPtr.Zero)
 					return;
 
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				__args [0] = new JValue (activity);
 				if (id_ctor_Landroid_app_Activity_ == IntPtr.Zero)
 					id_ctor_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Activity;)V");
 				SetHandle (
@@ -42,24 +42,24 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library
 			static IntPtr id_addSubActionView_Landroid_view_View_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library']/class[@name='FloatingActionMenu.Builder']/method[@name='addSubActionView' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 			[Register ("addSubActionView", "(Landroid/view/View;)Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu$Builder;", "")]
-			public unsafe global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder AddSubActionView (global::Android.Views.View p0)
+			public unsafe global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder AddSubActionView (global::Android.Views.View subActionView)
 			{
 				if (id_addSubActionView_Landroid_view_View_ == IntPtr.Zero)
 					id_addSubActionView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "addSubActionView", "(Landroid/view/View;)Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu$Builder;");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				__args [0] = new JValue (subActionView);
 				return global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder> (JNIEnv.CallObjectMethod (Handle, id_addSubActionView_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
 			static IntPtr id_attachTo_Landroid_view_View_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library']/class[@name='FloatingActionMenu.Builder']/method[@name='attachTo' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
 			[Register ("attachTo", "(Landroid/view/View;)Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu$Builder;", "")]
-			public unsafe global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder AttachTo (global::Android.Views.View p0)
+			public unsafe global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder AttachTo (global::Android.Views.View actionView)
 			{
 				if (id_attachTo_Landroid_view_View_ == IntPtr.Zero)
 					id_attachTo_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "attachTo", "(Landroid/view/View;)Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu$Builder;");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				__args [0] = new JValue (actionView);
 				return global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder> (JNIEnv.CallObjectMethod (Handle, id_attachTo_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 
@@ -76,12 +76,12 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library
 			static IntPtr id_setAnimationHandler_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library']/class[@name='FloatingActionMenu.Builder']/method[@name='setAnimationHandler' and count(parameter)=1 and parameter[1][@type='com.galsalia.circularfloatingactionmenu.library.animation.MenuAnimationHandler']]"
 			[Register ("setAnimationHandler", "(Lcom/galsalia/circularfloatingactionmenu/library/animation/MenuAnimationHandler;)Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu$Builder;", "")]
-			public unsafe global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder SetAnimationHandler (global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler p0)
+			public unsafe global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder SetAnimationHandler (global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler animationHandler)
 			{
 				if (id_setAnimationHandler_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ == IntPtr.Zero)
 					id_setAnimationHandler_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ = JNIEnv.GetMethodID (class_ref, "setAnimationHandler", "(Lcom/galsalia/circularfloatingactionmenu/library/animation/MenuAnimationHandler;)Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu$Builder;");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (p0);
+				__args [0] = new JValue (animationHandler);
 				return global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Builder> (JNIEnv.CallObjectMethod (Handle, id_setAnimationHandler_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_, __args), JniHandleOwnership.TransferLocalRef);
 			}
 		}
@@ -191,24 +191,24 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library
 		static IntPtr id_close_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library']/class[@name='FloatingActionMenu']/method[@name='close' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("close", "(Z)V", "")]
-		public unsafe void Close (bool p0)
+		public unsafe void Close (bool animated)
 		{
 			if (id_close_Z == IntPtr.Zero)
 				id_close_Z = JNIEnv.GetMethodID (class_ref, "close", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (animated);
 			JNIEnv.CallVoidMethod (Handle, id_close_Z, __args);
 		}
 
 		static IntPtr id_open_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library']/class[@name='FloatingActionMenu']/method[@name='open' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("open", "(Z)V", "")]
-		public unsafe void Open (bool p0)
+		public unsafe void Open (bool animated)
 		{
 			if (id_open_Z == IntPtr.Zero)
 				id_open_Z = JNIEnv.GetMethodID (class_ref, "open", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (animated);
 			JNIEnv.CallVoidMethod (Handle, id_open_Z, __args);
 		}
 	}

@@ -144,26 +144,26 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 			return cb_animateMenuClosing_Landroid_graphics_Point_;
 		}
 
-		static void n_AnimateMenuClosing_Landroid_graphics_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_AnimateMenuClosing_Landroid_graphics_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_center)
 		{
 			global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler __this = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A null Java Point arrives here as a null managed Point, and the override receives it
 			// unchanged.
-			global::Android.Graphics.Point p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.AnimateMenuClosing (p0);
+			global::Android.Graphics.Point center = global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (native_center, JniHandleOwnership.DoNotTransfer);
+			__this.AnimateMenuClosing (center);
 		}
 
 		static IntPtr id_animateMenuClosing_Landroid_graphics_Point_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library.animation']/class[@name='MenuAnimationHandler']/method[@name='animateMenuClosing' and count(parameter)=1 and parameter[1][@type='android.graphics.Point']]"
 		[Register ("animateMenuClosing", "(Landroid/graphics/Point;)V", "GetAnimateMenuClosing_Landroid_graphics_Point_Handler")]
-		public virtual unsafe void AnimateMenuClosing (global::Android.Graphics.Point p0)
+		public virtual unsafe void AnimateMenuClosing (global::Android.Graphics.Point center)
 		{
 			if (id_animateMenuClosing_Landroid_graphics_Point_ == IntPtr.Zero)
 				id_animateMenuClosing_Landroid_graphics_Point_ = JNIEnv.GetMethodID (class_ref, "animateMenuClosing", "(Landroid/graphics/Point;)V");
 			// Arguments are packed in Java parameter order, one JValue per parameter. The memory
 			// is stack-allocated and only lives for this call.
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (center);
 			// When the runtime type is exactly this binding, Java's own virtual dispatch is used.
 			// A managed subclass instead gets a non-virtual call to the Java implementation on
 			// ThresholdClass. Without this, a subclass override that calls base would go back
@@ -182,22 +182,22 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 			return cb_animateMenuOpening_Landroid_graphics_Point_;
 		}
 
-		static void n_AnimateMenuOpening_Landroid_graphics_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_AnimateMenuOpening_Landroid_graphics_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_center)
 		{
 			global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler __this = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Graphics.Point p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.AnimateMenuOpening (p0);
+			global::Android.Graphics.Point center = global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (native_center, JniHandleOwnership.DoNotTransfer);
+			__this.AnimateMenuOpening (center);
 		}
 
 		static IntPtr id_animateMenuOpening_Landroid_graphics_Point_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library.animation']/class[@name='MenuAnimationHandler']/method[@name='animateMenuOpening' and count(parameter)=1 and parameter[1][@type='android.graphics.Point']]"
 		[Register ("animateMenuOpening", "(Landroid/graphics/Point;)V", "GetAnimateMenuOpening_Landroid_graphics_Point_Handler")]
-		public virtual unsafe void AnimateMenuOpening (global::Android.Graphics.Point p0)
+		public virtual unsafe void AnimateMenuOpening (global::Android.Graphics.Point center)
 		{
 			if (id_animateMenuOpening_Landroid_graphics_Point_ == IntPtr.Zero)
 				id_animateMenuOpening_Landroid_graphics_Point_ = JNIEnv.GetMethodID (class_ref, "animateMenuOpening", "(Landroid/graphics/Point;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (center);
 			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod  (Handle, id_animateMenuOpening_Landroid_graphics_Point_, __args);
 			else
@@ -212,28 +212,28 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 			return cb_restoreSubActionViewAfterAnimation_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Item_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ActionType_;
 		}
 
-		static void n_RestoreSubActionViewAfterAnimation_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Item_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ActionType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_RestoreSubActionViewAfterAnimation_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Item_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ActionType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_subActionItem, IntPtr native_actionType)
 		{
 			global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler __this = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Item p0 = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Item> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Item subActionItem = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Item> (native_subActionItem, JniHandleOwnership.DoNotTransfer);
 			// Only the OPENING and CLOSING constants of ActionType are bound. A null Java value
 			// becomes a null argument.
-			global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType p1 = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType> (native_p1, JniHandleOwnership.DoNotTransfer);
-			__this.RestoreSubActionViewAfterAnimation (p0, p1);
+			global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType actionType = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType> (native_actionType, JniHandleOwnership.DoNotTransfer);
+			__this.RestoreSubActionViewAfterAnimation (subActionItem, actionType);
 		}
 
 		static IntPtr id_restoreSubActionViewAfterAnimation_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Item_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ActionType_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library.animation']/class[@name='MenuAnimationHandler']/method[@name='restoreSubActionViewAfterAnimation' and count(parameter)=2 and parameter[1][@type='com.galsalia.circularfloatingactionmenu.library.FloatingActionMenu.Item'] and parameter[2][@type='com.galsalia.circularfloatingactionmenu.library.animation.MenuAnimationHandler.ActionType']]"
 		[Register ("restoreSubActionViewAfterAnimation", "(Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu$Item;Lcom/galsalia/circularfloatingactionmenu/library/animation/MenuAnimationHandler$ActionType;)V", "GetRestoreSubActionViewAfterAnimation_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Item_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ActionType_Handler")]
-		protected virtual unsafe void RestoreSubActionViewAfterAnimation (global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Item p0, global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType p1)
+		protected virtual unsafe void RestoreSubActionViewAfterAnimation (global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu.Item subActionItem, global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType actionType)
 		{
 			if (id_restoreSubActionViewAfterAnimation_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Item_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ActionType_ == IntPtr.Zero)
 				id_restoreSubActionViewAfterAnimation_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Item_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ActionType_ = JNIEnv.GetMethodID (class_ref, "restoreSubActionViewAfterAnimation", "(Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu$Item;Lcom/galsalia/circularfloatingactionmenu/library/animation/MenuAnimationHandler$ActionType;)V");
 			// The item goes in slot 0 and the action type in slot 1, matching the registered
 			// signature.
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
+			__args [0] = new JValue (subActionItem);
+			__args [1] = new JValue (actionType);
 			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod  (Handle, id_restoreSubActionViewAfterAnimation_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Item_Lcom_galsalia_circularfloatingactionmenu_library_animation_MenuAnimationHandler_ActionType_, __args);
 			else
@@ -248,17 +248,17 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 			return cb_setAnimating_Z;
 		}
 
-		static void n_SetAnimating_Z (IntPtr jnienv, IntPtr native__this, bool p0)
+		static void n_SetAnimating_Z (IntPtr jnienv, IntPtr native__this, bool animating)
 		{
 			global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler __this = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Java calls this when it changes the animating state, so an override here sees every
 			// state change the Java side makes.
-			__this.SetAnimating (p0);
+			__this.SetAnimating (animating);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library.animation']/class[@name='MenuAnimationHandler']/method[@name='setAnimating' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setAnimating", "(Z)V", "GetSetAnimating_ZHandler")]
-		protected abstract void SetAnimating (bool p0);
+		protected abstract void SetAnimating (bool animating);
 
 		static Delegate cb_setMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_;
 		static Delegate GetSetMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Handler ()
@@ -268,22 +268,22 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 			return cb_setMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_;
 		}
 
-		static void n_SetMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_ (IntPtr jnienv, IntPtr native__this, IntPtr native_menu)
 		{
 			global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler __this = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu p0 = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.SetMenu (p0);
+			global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu menu = global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu> (native_menu, JniHandleOwnership.DoNotTransfer);
+			__this.SetMenu (menu);
 		}
 
 		static IntPtr id_setMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library.animation']/class[@name='MenuAnimationHandler']/method[@name='setMenu' and count(parameter)=1 and parameter[1][@type='com.galsalia.circularfloatingactionmenu.library.FloatingActionMenu']]"
 		[Register ("setMenu", "(Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu;)V", "GetSetMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_Handler")]
-		public virtual unsafe void SetMenu (global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu p0)
+		public virtual unsafe void SetMenu (global::Com.Galsalia.Circularfloatingactionmenu.Library.FloatingActionMenu menu)
 		{
 			if (id_setMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_ == IntPtr.Zero)
 				id_setMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_ = JNIEnv.GetMethodID (class_ref, "setMenu", "(Lcom/galsalia/circularfloatingactionmenu/library/FloatingActionMenu;)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (menu);
 			// SetMenu follows the same dispatch rule as the animation methods.
 			if (GetType () == ThresholdType)
 				JNIEnv.CallVoidMethod  (Handle, id_setMenu_Lcom_galsalia_circularfloatingactionmenu_library_FloatingActionMenu_, __args);
@@ -350,20 +350,20 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 			static IntPtr id_valueOf_Ljava_lang_String_;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library.animation']/class[@name='MenuAnimationHandler.ActionType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("valueOf", "(Ljava/lang/String;)Lcom/galsalia/circularfloatingactionmenu/library/animation/MenuAnimationHandler$ActionType;", "")]
-			public static unsafe global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType ValueOf (string p0)
+			public static unsafe global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType ValueOf (string name)
 			{
 				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
 					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/galsalia/circularfloatingactionmenu/library/animation/MenuAnimationHandler$ActionType;");
 				// NewString creates a local reference to a Java string. A null string passes zero.
-				IntPtr native_p0 = JNIEnv.NewString (p0);
+				IntPtr native_name = JNIEnv.NewString (name);
 				try {
 					JValue* __args = stackalloc JValue [1];
-					__args [0] = new JValue (native_p0);
+					__args [0] = new JValue (native_name);
 					return global::Java.Lang.Object.GetObject<global::Com.Galsalia.Circularfloatingactionmenu.Library.Animation.MenuAnimationHandler.ActionType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The string reference is released even if valueOf throws, for example for a
 					// name that matches no constant.
-					JNIEnv.DeleteLocalRef (native_p0);
+					JNIEnv.DeleteLocalRef (native_name);
 				}
 			}
 
@@ -413,12 +413,12 @@ namespace Com.Galsalia.Circularfloatingactionmenu.Library.Animation
 		static IntPtr id_setAnimating_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.galsalia.circularfloatingactionmenu.library.animation']/class[@name='MenuAnimationHandler']/method[@name='setAnimating' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setAnimating", "(Z)V", "GetSetAnimating_ZHandler")]
-		protected override unsafe void SetAnimating (bool p0)
+		protected override unsafe void SetAnimating (bool animating)
 		{
 			if (id_setAnimating_Z == IntPtr.Zero)
 				id_setAnimating_Z = JNIEnv.GetMethodID (class_ref, "setAnimating", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
+			__args [0] = new JValue (animating);
 			// The invoker only implements the abstract members by forwarding to Java. It is never
 			// the base of a user override, so a plain virtual call is enough and no threshold
 			// check is needed.
